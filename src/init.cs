@@ -1,0 +1,9 @@
+using System.Windows.Forms;
+
+namespace wordmemory
+{
+    public class init
+    {
+        
+    }
+}
