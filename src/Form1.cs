@@ -164,7 +164,7 @@ namespace wordmemory
         public static int positionX = 0;
         public static int positionY = 12;
         public static int row = 0;
-        public static string difficulty;
+        public static string difficulty = "Normal";
 
         /// <summary>
         /// A Windows Forms timer, so Tick runs on the UI thread.
