@@ -193,6 +193,9 @@ namespace wordmemory
             // Replaces the designer's minimum size of 320 x 30.
             Size minSize = new Size(420, 425);
             this.MinimumSize = minSize;
+            // Mono sizes an auto-size form to its children and skips the form's own minimum size,
+            // but keeps a child's, so the card panel holds the window open.
+            cp.MinimumSize = minSize;
 
             this.Text = "Word Memory Deluxe";
 
