@@ -224,6 +224,7 @@ namespace wordmemory
 
             minute = 0;
             second = 0;
+            time = "00:00";
 
             label2.Show();
 
@@ -369,8 +370,6 @@ namespace wordmemory
         /// </summary>
         private void gametime_Tick(object sender, EventArgs e)
         {
-            // time is only written here, so in a round's first second it still holds the previous
-            // round's value, or null in the first round.
             second++;
             rawSecond++;
             if (second == 60)
