@@ -23,12 +23,12 @@ namespace wordmemory.Tests
             form.Dispose();
         }
 
-        internal static void Menu(Form1 form, string item)
+        void Menu(string item)
         {
             form.MainMenuStrip.Items[item].PerformClick();
         }
 
-        internal static Card[] Dealt()
+        static Card[] Dealt()
         {
             return Form1.card.Skip(1).Take(Settings.cardAmount - 1).ToArray();
         }
@@ -36,7 +36,7 @@ namespace wordmemory.Tests
         /// <summary>
         /// Clicks a card as the player does; the message it may show is closed and returned.
         /// </summary>
-        internal static string Pick(Card card)
+        static string Pick(Card card)
         {
             MethodInfo onClick = typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance);
             return Windows.Message(() => onClick.Invoke(card, new object[] { EventArgs.Empty }));
@@ -45,7 +45,7 @@ namespace wordmemory.Tests
         /// <summary>
         /// Picks every dealt card once; returns the message the last pick shows.
         /// </summary>
-        internal static string PickAll()
+        static string PickAll()
         {
             string message = null;
             foreach (Card card in Dealt())
@@ -85,9 +85,9 @@ namespace wordmemory.Tests
         [Fact]
         public void NewGameDealsDistinctWordsAndStartsTheClockFromZero()
         {
-            Menu(form, "newGameToolStripMenuItem");
+            Menu("newGameToolStripMenuItem");
             Tick(3);
-            Menu(form, "newGameToolStripMenuItem");
+            Menu("newGameToolStripMenuItem");
 
             Card[] dealt = Dealt();
             Assert.Equal(25, dealt.Select(Label).Distinct().Count());
@@ -100,7 +100,7 @@ namespace wordmemory.Tests
         [Fact]
         public void FirstPickCountsDownAndLaysTheCardsOutAgain()
         {
-            Menu(form, "newGameToolStripMenuItem");
+            Menu("newGameToolStripMenuItem");
             Card[] dealt = Dealt();
             var before = dealt.Select(card => card.Location).ToArray();
 
@@ -115,7 +115,7 @@ namespace wordmemory.Tests
         [Fact]
         public void PickingEveryCardOnceWins()
         {
-            Menu(form, "newGameToolStripMenuItem");
+            Menu("newGameToolStripMenuItem");
             Card[] dealt = Dealt();
 
             string message = PickAll();
@@ -128,7 +128,7 @@ namespace wordmemory.Tests
         [Fact]
         public void PickingACardTwiceLoses()
         {
-            Menu(form, "newGameToolStripMenuItem");
+            Menu("newGameToolStripMenuItem");
             Card[] dealt = Dealt();
             Pick(dealt[3]);
 
@@ -142,7 +142,7 @@ namespace wordmemory.Tests
         [Fact]
         public void ClockKeepsTimeAsMinutesAndSeconds()
         {
-            Menu(form, "newGameToolStripMenuItem");
+            Menu("newGameToolStripMenuItem");
 
             Tick(75);
 
@@ -152,10 +152,43 @@ namespace wordmemory.Tests
         [Fact]
         public void AboutShowsTheCredits()
         {
-            string message = Windows.Message(() => Menu(form, "aboutToolStripMenuItem"));
+            string message = Windows.Message(() => Menu("aboutToolStripMenuItem"));
 
             Assert.Contains("Word Memory Deluxe by", message);
             Assert.Contains("Pick each card on the table", message);
+        }
+
+        [Fact]
+        public void HardWithOkDealsFiftyCardsInRowsOfTenAndNamesHardOnWin()
+        {
+            bool openedOnNormal = false;
+            Windows.Answer(dialog =>
+            {
+                openedOnNormal = ((RadioButton)dialog.Controls["normalRadioButton"]).Checked;
+                ((RadioButton)dialog.Controls["hardRadioButton"]).Checked = true;
+                ((Button)dialog.Controls["okButton"]).PerformClick();
+            }, () => Menu("settingsToolStripMenuItem"));
+
+            Assert.True(openedOnNormal);
+            Card[] dealt = Dealt();
+            Assert.Equal(50, dealt.Count(card => !card.IsDisposed));
+            Assert.Equal(10, dealt.Count(card => card.Top == dealt[0].Top));
+            Assert.Contains("on Hard difficulty", PickAll());
+        }
+
+        [Fact]
+        public void ClosingWithoutOkKeepsTheSettingsAndDealsAgain()
+        {
+            Windows.Answer(dialog =>
+            {
+                ((RadioButton)dialog.Controls["easyRadioButton"]).Checked = true;
+                dialog.Close();
+            }, () => Menu("settingsToolStripMenuItem"));
+
+            Assert.Equal(26, Settings.cardAmount);
+            Assert.Equal("Normal", Form1.difficulty);
+            Assert.Equal("Cards left: 25", Form1.label2.Text);
+            Assert.True(Form1.gametime.Enabled);
         }
     }
 }
