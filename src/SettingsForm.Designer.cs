@@ -43,6 +43,7 @@ namespace wordmemory
             this.easyRadioButton.Location = new System.Drawing.Point(12, 12);
             this.easyRadioButton.Name = "easyRadioButton";
             this.easyRadioButton.Size = new System.Drawing.Size(48, 17);
+            this.easyRadioButton.Tag = 16;
             this.easyRadioButton.TabIndex = 0;
             this.easyRadioButton.Text = "Easy";
             // 
@@ -52,6 +53,7 @@ namespace wordmemory
             this.normalRadioButton.Location = new System.Drawing.Point(12, 35);
             this.normalRadioButton.Name = "normalRadioButton";
             this.normalRadioButton.Size = new System.Drawing.Size(58, 17);
+            this.normalRadioButton.Tag = 26;
             this.normalRadioButton.TabIndex = 1;
             this.normalRadioButton.Text = "Normal";
             // 
@@ -61,6 +63,7 @@ namespace wordmemory
             this.hardRadioButton.Location = new System.Drawing.Point(12, 58);
             this.hardRadioButton.Name = "hardRadioButton";
             this.hardRadioButton.Size = new System.Drawing.Size(48, 17);
+            this.hardRadioButton.Tag = 51;
             this.hardRadioButton.TabIndex = 2;
             this.hardRadioButton.Text = "Hard";
             // 

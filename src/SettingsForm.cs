@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace wordmemory
@@ -13,28 +14,18 @@ namespace wordmemory
         {
             InitializeComponent();
 
-            easyRadioButton.Checked = Settings.cardAmount == 16;
-            normalRadioButton.Checked = Settings.cardAmount == 26;
-            hardRadioButton.Checked = Settings.cardAmount == 51;
+            foreach (RadioButton choice in Controls.OfType<RadioButton>())
+                choice.Checked = (int)choice.Tag == Settings.cardAmount;
         }
 
+        /// <summary>
+        /// Each choice holds its card amount in Tag; Normal stands when none is checked.
+        /// </summary>
         private void okButton_Click(object sender, EventArgs e)
         {
-            if (easyRadioButton.Checked)
-            {
-                Settings.cardAmount = 16;
-                Form1.difficulty = easyRadioButton.Text;
-            }
-            else if (hardRadioButton.Checked)
-            {
-                Settings.cardAmount = 51;
-                Form1.difficulty = hardRadioButton.Text;
-            }
-            else
-            {
-                Settings.cardAmount = 26;
-                Form1.difficulty = normalRadioButton.Text;
-            }
+            RadioButton chosen = Controls.OfType<RadioButton>().FirstOrDefault(choice => choice.Checked) ?? normalRadioButton;
+            Settings.cardAmount = (int)chosen.Tag;
+            Form1.difficulty = chosen.Text;
 
             this.Close();
         }
