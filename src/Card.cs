@@ -51,6 +51,7 @@ namespace wordmemory
         private void Card_Click(object sender, EventArgs e)
         {
             this.BorderStyle = BorderStyle.Fixed3D;
+            this.Refresh();
             Thread.Sleep(80);
             this.BorderStyle = BorderStyle.FixedSingle;
             int result;
