@@ -170,9 +170,9 @@ namespace wordmemory
         /// A Windows Forms timer, so Tick runs on the UI thread.
         /// </summary>
         public static Timer gametime = new Timer();
-        public static int minute = (int)0;
-        public static int second = (int)0;
-        public static int rawSecond = (int)0;
+        public static int minute = 0;
+        public static int second = 0;
+        public static int rawSecond = 0;
         public static string time;
         /// <summary>
         /// Null until the first newGame; Card reads it while being constructed.
@@ -238,7 +238,7 @@ namespace wordmemory
                 
                 // Starts a new row once cardAmount / divider cards are placed; the steps of 77 and
                 // 102 are the 75 x 100 card size plus a 2-pixel gap.
-                if (row >= ((Settings.cardAmount / divider) - (0))) //skriv ner rader
+                if (row >= (Settings.cardAmount / divider)) //skriv ner rader
                 {
                     row = 0;
                     positionY = positionY + 77;
@@ -322,7 +322,7 @@ namespace wordmemory
                 {
                     used.Add(x);
                     card[x].Show();
-                    if (row >= ((Settings.cardAmount / divider) - (0))) //skriv ner rader
+                    if (row >= (Settings.cardAmount / divider)) //skriv ner rader
                         {
                             row = 0;
                             positionY = positionY + 77;
