@@ -378,28 +378,28 @@ namespace wordmemory
                 second = 0;
             }
 
-            string minuteInt = "";
-            string secondInt = "";
+            string minuteText = "";
+            string secondText = "";
 
             if (second >= 10)
             {
-                secondInt = second.ToString();
+                secondText = second.ToString();
             }
             else if (second < 10)
             {
-                secondInt = "0" + second.ToString();
+                secondText = "0" + second.ToString();
             }
 
             if (minute >= 10)
             {
-                minuteInt = minute.ToString();
+                minuteText = minute.ToString();
             }
             else if (minute < 10)
             {
-                minuteInt = "0" + minute.ToString();
+                minuteText = "0" + minute.ToString();
             }
 
-            time = minuteInt + ":" + secondInt;
+            time = minuteText + ":" + secondText;
         }
 
         private void aboutToolStripMenuItem_Click(object sender, EventArgs e)
