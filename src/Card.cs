@@ -32,11 +32,7 @@ namespace wordmemory
 
             // Centers the label with integer halves: a 100-wide card and a 41-wide label give 50 -
             // 20 = 30.
-            double x, y, result;
-            x = this.Width / 2;
-            y = label1.Width / 2;
-            result = x - y;
-            label1.Left = Convert.ToInt32(result);
+            label1.Left = this.Width / 2 - label1.Width / 2;
         }
 
         private void Card_Load(object sender, EventArgs e)
@@ -54,10 +50,8 @@ namespace wordmemory
             this.Refresh();
             Thread.Sleep(80);
             this.BorderStyle = BorderStyle.FixedSingle;
-            int result;
             if (isClicked == true)
             {
-                result = Settings.cardAmount - Form1.level;
                 MessageBox.Show("You lost the game with " + Form1.level.ToString() + " cards left in " + Form1.time + " minute(s) and/or seconds", "Game over!");
                 Form1.endGame();
             }

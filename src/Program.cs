@@ -14,11 +14,7 @@ namespace wordmemory
         /// </summary>
         public static int random(int min, int max)
         {
-            int rand;
-
-            rand = Generator.Next(min, max);
-
-            return rand;
+            return Generator.Next(min, max);
         }
 
     }
